@@ -19,6 +19,7 @@ namespace DownloadManager
             this.ProgressBar1.Increment(3);
             if (this.ProgressBar1.Value == this.ProgressBar1.Maximum)
             {
+                this.Timer1.Stop();
                 My.MyProject.Forms.Form2.Show();
             }
         }
