@@ -39,7 +39,7 @@ namespace DownloadManager.Tests
             string file = Path.GetTempFileName();
             using (var server = Serve())
             {
-                Form3 progress = Start(server.Prefix + "file.bin", file);
+                Form3 progress = Start(server.Prefixes.Single() + "file.bin", file);
                 Pump(() => progress.Label1.Text == "Download complete");
 
                 Assert.Equal(Served, File.ReadAllBytes(file));
@@ -57,7 +57,7 @@ namespace DownloadManager.Tests
 
             using (var server = Serve())
             {
-                Start(server.Prefix + "missing.bin", file);
+                Start(server.Prefixes.Single() + "missing.bin", file);
                 Pump(() => progress.Label1.Text.Contains("404"));
             }
         }
@@ -83,31 +83,17 @@ namespace DownloadManager.Tests
             }
         }
 
-        // Serves Served at /file.bin in several writes, and 404 for any other path, on 127.0.0.1.
-        private static Server Serve()
+        // Serves Served at /file.bin in several writes, and 404 for any other path, on a free port of 127.0.0.1.
+        private static HttpListener Serve()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            return new Server("http://127.0.0.1:" + port + "/");
-        }
-
-        private sealed class Server : IDisposable
-        {
-            private readonly HttpListener listener = new HttpListener();
-
-            public Server(string prefix)
-            {
-                Prefix = prefix;
-                listener.Prefixes.Add(prefix);
-                listener.Start();
-                new Thread(Answer) { IsBackground = true }.Start();
-            }
-
-            public string Prefix { get; }
-
-            private void Answer()
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
             {
                 try
                 {
@@ -131,18 +117,11 @@ namespace DownloadManager.Tests
                         context.Response.Close();
                     }
                 }
-                catch (HttpListenerException)
+                catch (Exception) when (!listener.IsListening)
                 {
                 }
-                catch (ObjectDisposedException)
-                {
-                }
-            }
-
-            public void Dispose()
-            {
-                listener.Close();
-            }
+            }) { IsBackground = true }.Start();
+            return listener;
         }
     }
 }
