@@ -44,6 +44,13 @@ namespace DownloadManager.Tests
 
                 Assert.Equal(Served, File.ReadAllBytes(file));
                 Assert.Equal(progress.ProgressBar1.Maximum, progress.ProgressBar1.Value);
+
+                // Closing the progress window stops the download: the file stays short of the served one.
+                Start(server.Prefixes.Single() + "file.bin", file);
+                Pump(() => progress.Label1.Text.EndsWith("%"));
+                progress.Close();
+                Pump(() => !progress.Label1.Text.EndsWith("%"));
+                Assert.True(new FileInfo(file).Length < Served.Length);
             }
         }
 
@@ -83,7 +90,7 @@ namespace DownloadManager.Tests
             }
         }
 
-        // Serves Served at /file.bin in several writes, and 404 for any other path, on a free port of 127.0.0.1.
+        // Serves Served at /file.bin in several writes 100 ms apart, and 404 for any other path, on a free port of 127.0.0.1.
         private static HttpListener Serve()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -107,6 +114,7 @@ namespace DownloadManager.Tests
                             {
                                 context.Response.OutputStream.Write(Served, i, Math.Min(8000, Served.Length - i));
                                 context.Response.OutputStream.Flush();
+                                Thread.Sleep(100);
                             }
                         }
                         else
