@@ -50,7 +50,7 @@ namespace DownloadManager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T instance) where T: new()
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     return new T();
                 }
